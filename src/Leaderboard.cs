@@ -28,6 +28,7 @@ public class Leaderboard : Singleton<Leaderboard>
         {
             if (success)
             {
+                Firebase.Database.FirebaseDatabase.GetInstance(DatabaseURL).GetReference(Social.localUser.userName).SetValueAsync(level);
             }
             else
             {

@@ -1,0 +1,1 @@
+dotnet run -- 3 ann | grep '/ann, 3]$' && dotnet run -- 3 "" | grep -x 'Login fail'
