@@ -21,14 +21,17 @@ public class Leaderboard : Singleton<Leaderboard>
     public void PostToDatabase(int level)
     {
         if (Social.localUser.authenticated)
+        {
+            Firebase.Database.FirebaseDatabase.GetInstance(DatabaseURL).GetReference(Social.localUser.userName).SetValueAsync(level);
             return;
+        }
         // Authenticate reports through this callback, so the outcome is handled after
         // PostToDatabase has already returned.
         Social.localUser.Authenticate((bool success) =>
         {
             if (success)
             {
-                Firebase.Database.FirebaseDatabase.GetInstance(DatabaseURL).GetReference(Social.localUser.userName).SetValueAsync(level);
+                PostToDatabase(level);
             }
             else
             {

@@ -24,7 +24,7 @@ namespace UnityEngine.UI
 {
     public class Text
     {
-        public string text;
+        public string text { set => Console.WriteLine(value); }
     }
 }
 
@@ -40,9 +40,8 @@ namespace Firebase.Database
 {
     public class FirebaseDatabase(string path)
     {
-        public static Dictionary<string, object> Values = new();
         public static FirebaseDatabase GetInstance(string url) => new(url);
         public FirebaseDatabase GetReference(string child) => new(path + child);
-        public void SetValueAsync(object value) => Values[path] = value;
+        public void SetValueAsync(object value) => Console.WriteLine($"{path}: {value}");
     }
 }
